@@ -1,0 +1,8 @@
+namespace RA_enum
+{
+    public enum Editable
+    {
+        Edit,
+        ReadOnly
+    }
+}
