@@ -111,7 +111,7 @@ namespace SolvoRio.Online_Service.SearchOBL
 
             DataSet RemoteDataset = new DataSet();
             BasicHttpBinding binding = CreateBasicHttpBinding();
-            EndpointAddress endPointAddres = new EndpointAddress("http://trade-service.example:2833/GeneralService.svc");
+            EndpointAddress endPointAddres = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["GeneralService_Url"]);
             uC_SearchBL_WCF.DownloadRequest request = new uC_SearchBL_WCF.DownloadRequest();
 
             request.SCN_No = TxtSCNNo.Text.Trim();
@@ -258,6 +258,7 @@ namespace SolvoRio.Online_Service.SearchOBL
             GrsWT_Unit = "";
             Vol_Value = "";
             Vol_Unit = "";
+            JourneyMode_Desc = "";
         }
 
         private void Display_Record()
