@@ -11,8 +11,6 @@ namespace SolvoRio
         [STAThread]
         private static void Main()
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             bool lTrue = false;
             Online_Service.SearchOBL.SearchOBL form = new Online_Service.SearchOBL.SearchOBL(ref lTrue);
             if (lTrue) Application.Run(form);
