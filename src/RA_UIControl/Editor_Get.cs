@@ -34,13 +34,13 @@ namespace SolvoRio.RA_UIControl
         }
 
         /// <summary>
-        /// Reads the dd/MM/yyyy text that the screens write, the same day in any culture;
-        /// DateTime.MinValue when the editor holds no such date.
+        /// Reads the dd/MM/yyyy text as the screens write it, with the current culture's date
+        /// separator; DateTime.MinValue when the editor holds no such date.
         /// </summary>
         public static DateTime Date_Value(TextEdit Editor)
         {
             DateTime Value;
-            if (DateTime.TryParseExact(String_Value(Editor).Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out Value))
+            if (DateTime.TryParseExact(String_Value(Editor).Trim(), "dd/MM/yyyy", CultureInfo.CurrentCulture, DateTimeStyles.None, out Value))
                 return Value;
             return DateTime.MinValue;
         }

@@ -61,7 +61,7 @@ namespace SolvoRio.Tests
         public void Save_StoresTheShownDocument_AndASecondSaveChangesThatRow()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             Db.Scalar("Trx_DB", "DELETE FROM Live_OceanDoc WHERE SCN_No = @p0", "T-SCN-9");
             SearchOBL form = Screen.Open();
             try
@@ -69,9 +69,9 @@ namespace SolvoRio.Tests
                 string[][] shown =
                 {
                     new[] { "TxtSCNNo", "T-SCN-9" }, new[] { "TxtOceanDocNO", "T-OBL-9" }, new[] { "TxtJourneyNo", "V9" },
-                    new[] { "TxtShipmentMode", "I - Import - Sea" }, new[] { "TxtuC_MFTNo", "MFT9" }, new[] { "TxtuC_RegDate", "05/03/2024" },
+                    new[] { "TxtShipmentMode", "I - Import - Sea" }, new[] { "TxtuC_MFTNo", "MFT9" }, new[] { "TxtuC_RegDate", new DateTime(2024, 3, 5).ToString("dd/MM/yyyy") },
                     new[] { "TxtuC_RegTime", "09:15" }, new[] { "TxtuC_UniDocNo", "UBL9" }, new[] { "TxtSMK_MFTNo", "SMK9" },
-                    new[] { "TxtSMK_RegDate", "12/11/2024" }, new[] { "TxtSMK_RegTime", "14:30" }, new[] { "TxtPackNo", "120" },
+                    new[] { "TxtSMK_RegDate", new DateTime(2024, 11, 12).ToString("dd/MM/yyyy") }, new[] { "TxtSMK_RegTime", "14:30" }, new[] { "TxtPackNo", "120" },
                     new[] { "TxtPackType", "CTN" }, new[] { "TxtGrsWT", "1250.5" }, new[] { "TxtGrsWT_Unit", "KGM" },
                     new[] { "TxtVolumne", "18.75" }, new[] { "TxtVolUnit", "MTQ" },
                 };
