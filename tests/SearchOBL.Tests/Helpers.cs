@@ -20,9 +20,9 @@ namespace SolvoRio.Tests
     /// </summary>
     public class ServiceFixture : IDisposable
     {
-        private readonly ServiceHost host = GeneralService.Stub.GeneralService.Start(typeof(ObservedService));
+        public ServiceHost Host = GeneralService.Stub.GeneralService.Start(typeof(ObservedService));
 
-        public void Dispose() => host.Close();
+        public void Dispose() => Host.Close();
     }
 
     [CollectionDefinition("Program")]

@@ -15,6 +15,10 @@ namespace SolvoRio.Tests
     [Collection("Program")]
     public class ServiceTests
     {
+        private readonly ServiceFixture service;
+
+        public ServiceTests(ServiceFixture service) => this.service = service;
+
         private delegate string FileCall(ref string Doc_Type, string DownloadFilePatch, ref string FileName, string House_DocNo, string Ocean_DocNo, ref string Online_ID, ref string Password, string Rec_GUID, string Recipient_Category, ref string Recipient_OnlineID, string SCN_No, ref string Sender_OnlineID, string TradeDoc_No, ref string UserID, long byteStart, ref string eDoc_GUID, out long Length, out string License_No, out string Message, out string Send_Code, out string Sender_Category, out string Sender_ROCNo, out RemoteDownloadFileInfo[] downloadfileInfo, out bool isPass, out Stream FileByteStream);
 
         private delegate string LoginCall(Subscribe_Services Company_SubscribeServices, ref string Online_ID, ref string Password, ref string UserID, out string Message, out string ROC_No, out string ROC_RN, out bool isAdmin, out bool isPass, out bool isSuccessLogin, out bool lSubscribeService_Status);
@@ -89,6 +93,23 @@ namespace SolvoRio.Tests
             Assert.Equal("No record found", form.Value("TxtSeekResult"));
             Assert.Equal(" - ", form.Value("TxtShipmentMode"));
             Assert.Equal("", form.Value("TxtuC_MFTNo"));
+            Assert.False(form.Get<Control>("panelControl_Save").Enabled);
+
+            service.Host.Close();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    form.Press("searchbutton");
+
+                    Assert.StartsWith("Search OBL: ", Assert.Single(boxes.Shown));
+                }
+                Assert.Null(SplashScreenManager.Default);
+            }
+            finally
+            {
+                service.Host = GeneralService.Stub.GeneralService.Start(typeof(ObservedService));
+            }
             form.Close();
         }
 

@@ -100,14 +100,17 @@ namespace SolvoRio.Online_Service.SearchOBL
             }
 
             // The wait form must be closed on every exit from here on. Each early return below
-            // calls CloseForm before leaving, and the normal path closes it at the end.
+            // calls CloseForm before leaving, the normal path closes it at the end, and the catch
+            // closes it when anything throws.
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
             SplashScreenManager.Default.SetWaitFormDescription("Seeking ....Please Wait ");
 
-            // This clears the previous result, both the fields and the editors, before the remote
-            // call. A failed or empty search then cannot leave an earlier record on screen.
+            // This clears the previous result, both the fields and the editors, and disables Save
+            // before the remote call. A failed or empty search then cannot leave an earlier record
+            // on screen, or save a blank one.
             Init_Value();
             Display_Record();
+            panelControl_Save.Enabled = false;
 
             DataSet RemoteDataset = new DataSet();
             BasicHttpBinding binding = CreateBasicHttpBinding();
@@ -120,121 +123,136 @@ namespace SolvoRio.Online_Service.SearchOBL
             uC_SearchBL_WCF.Remote_FileInfo result = new uC_SearchBL_WCF.Remote_FileInfo();
             uC_SearchBL_WCF.IGeneralService proxy = new uC_SearchBL_WCF.GeneralServiceClient(binding, endPointAddres);
 
-            result = proxy.SearchTradeDoc_BySCNTradeDoc(request);
-
-            string targetDirectory = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Download ");
-            if (!Directory.Exists(targetDirectory))
+            try
             {
-                Directory.CreateDirectory(targetDirectory);
-            }
+                result = proxy.SearchTradeDoc_BySCNTradeDoc(request);
 
-            string fileName = result.FileName;
-            // The file name comes from the service. GetFullPath resolves any relative segments in
-            // it, so the check below compares the real destination against the download folder.
-            string targetFilePath = System.IO.Path.GetFullPath(System.IO.Path.Combine(targetDirectory, fileName));
-            // One trailing separator is always appended. Without it, a sibling folder whose name
-            // starts with the same text would pass the prefix test. For example, "...\Download
-            // X\f.xml" would match "...\Download" but not "...\Download\".
-            string targetDirectoryFull = System.IO.Path.GetFullPath(targetDirectory).TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
-            // If the resolved path falls outside the download folder, nothing is written. The
-            // response stream is disposed and the search ends with no change to the form.
-            if (!targetFilePath.StartsWith(targetDirectoryFull, StringComparison.OrdinalIgnoreCase))
-            {
-                if (result.FileByteStream != null) result.FileByteStream.Dispose();
-                SplashScreenManager.CloseForm(false);
-                return;
-            }
-            // Any earlier download with the same name is removed first. OpenOrCreate does not
-            // truncate, so a shorter new file would otherwise keep the old file's trailing bytes.
-            if (System.IO.File.Exists(targetFilePath))
-            {
-                System.IO.File.Delete(targetFilePath);
-            }
-
-            Stream responseStream = result.FileByteStream;
-
-            long bytesWritten = request.byteStart;
-
-            FileInfo fileInfo = new FileInfo(targetFilePath);
-            if (fileInfo.Exists)  bytesWritten = fileInfo.Length;
-
-            using (FileStream writeStream = new FileStream(targetFilePath, FileMode.OpenOrCreate, FileAccess.Write))
-            {
-                // The copy uses 4096-byte chunks. Read returns 0 only at the end of the stream,
-                // which is the loop's sole exit.
-                int byteSize = 0x1000;
-                byte[] downBuffer = new byte[byteSize];
-                while (true)
+                string targetDirectory = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Download ");
+                if (!Directory.Exists(targetDirectory))
                 {
-                    int bytesSize = responseStream.Read(downBuffer, 0, byteSize);
-                    if (bytesSize == 0)
-                    {
-                        break;
-                    }
-                    writeStream.Write(downBuffer, 0, bytesSize);
+                    Directory.CreateDirectory(targetDirectory);
                 }
-                writeStream.Close ();
-            }
-            responseStream.Dispose();
 
-            if (!System.IO.File.Exists(targetFilePath))
-            {
+                string fileName = result.FileName;
+                // The file name comes from the service. GetFullPath resolves any relative segments in
+                // it, so the check below compares the real destination against the download folder.
+                string targetFilePath = System.IO.Path.GetFullPath(System.IO.Path.Combine(targetDirectory, fileName));
+                // One trailing separator is always appended. Without it, a sibling folder whose name
+                // starts with the same text would pass the prefix test. For example, "...\Download
+                // X\f.xml" would match "...\Download" but not "...\Download\".
+                string targetDirectoryFull = System.IO.Path.GetFullPath(targetDirectory).TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
+                // If the resolved path falls outside the download folder, nothing is written. The
+                // response stream and the channel are closed and the search ends with the form
+                // cleared.
+                if (!targetFilePath.StartsWith(targetDirectoryFull, StringComparison.OrdinalIgnoreCase))
+                {
+                    if (result.FileByteStream != null) result.FileByteStream.Dispose();
+                    ((ICommunicationObject)proxy).Close();
+                    SplashScreenManager.CloseForm(false);
+                    return;
+                }
+                // Any earlier download with the same name is removed first. OpenOrCreate does not
+                // truncate, so a shorter new file would otherwise keep the old file's trailing bytes.
+                if (System.IO.File.Exists(targetFilePath))
+                {
+                    System.IO.File.Delete(targetFilePath);
+                }
+
+                Stream responseStream = result.FileByteStream;
+
+                long bytesWritten = request.byteStart;
+
+                FileInfo fileInfo = new FileInfo(targetFilePath);
+                if (fileInfo.Exists)  bytesWritten = fileInfo.Length;
+
+                using (FileStream writeStream = new FileStream(targetFilePath, FileMode.OpenOrCreate, FileAccess.Write))
+                {
+                    // The copy uses 4096-byte chunks. Read returns 0 only at the end of the stream,
+                    // which is the loop's sole exit.
+                    int byteSize = 0x1000;
+                    byte[] downBuffer = new byte[byteSize];
+                    while (true)
+                    {
+                        int bytesSize = responseStream.Read(downBuffer, 0, byteSize);
+                        if (bytesSize == 0)
+                        {
+                            break;
+                        }
+                        writeStream.Write(downBuffer, 0, bytesSize);
+                    }
+                    writeStream.Close ();
+                }
+                responseStream.Dispose();
+                ((ICommunicationObject)proxy).Close();
+
+                if (!System.IO.File.Exists(targetFilePath))
+                {
+                    SplashScreenManager.CloseForm(false);
+                    return;
+                }
+                RemoteDataset.ReadXml(targetFilePath);
+
+
+                if (RemoteDataset.Tables.Count == 0)
+                {
+                    Init_Value();
+                    Display_Record();
+                    Editor_Show.DataValue(TxtSeekResult, "No record found", Editable.ReadOnly);
+                    System.Windows.Forms.MessageBox.Show("No record found!");
+                }
+
+                DataRow SCNRow;
+                // Fields are read only when the reply contains "Table1", and only its first row is
+                // used. An empty "Table1" makes Rows[0] throw, and the catch shows that.
+                if (RemoteDataset.Tables.Contains("Table1"))
+                {
+                    SCNRow = RemoteDataset.Tables["Table1"].Rows [0];
+                    JourneyNo = SCNRow ["Journey_No"].ToString ().Trim ();
+                    MFT_No = SCNRow ["uC_MFTNo"].ToString ().Trim ();
+                    string rTime = SCNRow ["uC_RegisteredDate"].ToString ().Trim ();
+                    // Convert.ToDateTime parses with the current culture and throws on text it cannot
+                    // read. The registration date is then reshown as dd/MM/yyyy, so 5 March 2024
+                    // becomes "05/03/2024".
+                    DateTime dtTime = Convert.ToDateTime (rTime);
+
+                    uC_Date = dtTime.ToString ("dd/MM/yyyy");
+                    uC_Time = SCNRow ["uC_RegisteredTime"].ToString ().Trim ();
+                    uC_UniqueNo = SCNRow ["uC_Unique_BLNo"].ToString ().Trim ();
+
+                    SMK_RegNo = SCNRow ["SMK_RegNo"].ToString ().Trim ();
+                    rTime = SCNRow ["SMK_RegDate"].ToString ().Trim ();
+                    dtTime = Convert.ToDateTime (rTime);
+                    SMK_Date = dtTime.ToString ("dd/MM/yyyy");
+                    SMK_Time = SCNRow ["SMK_RegTime"].ToString ().Trim ();
+
+                    PackNo = SCNRow ["MFT_PackNo"].ToString ().Trim ();
+                    PackType = SCNRow ["MFT_PackType"].ToString ().Trim ();
+
+                    GrsWT_Value = SCNRow ["Grs_WT"].ToString ().Trim ();
+                    GrsWT_Unit = SCNRow ["GrsWT_Unit"].ToString ().Trim ();
+
+                    Vol_Value = SCNRow ["Volumn"].ToString ().Trim ();
+                    Vol_Unit = SCNRow ["Vol_Unit"].ToString ().Trim ();
+
+                    TrptMode = SCNRow ["Decl_Type"].ToString ().Trim ();
+                    JourneyMode_Desc = SCNRow ["DeclType_Desc"].ToString ().Trim ();
+                    Editor_Show.DataValue(TxtSeekResult, "Record OK", Editable.ReadOnly);
+                    Display_Record();
+                    // Saving becomes possible only after a record has been parsed. SearchOBL_Load
+                    // starts the panel disabled.
+                    panelControl_Save.Enabled = true;
+                }
                 SplashScreenManager.CloseForm(false);
-                return;
             }
-            RemoteDataset.ReadXml(targetFilePath);
-
-
-            if (RemoteDataset.Tables.Count == 0)
+            catch (Exception ex)
             {
-                Init_Value();
-                Display_Record();
-                Editor_Show.DataValue(TxtSeekResult, "No record found", Editable.ReadOnly);
-                System.Windows.Forms.MessageBox.Show("No record found!");
+                // Any failure from the call on lands here. The reply stream and the channel are
+                // released, and the wait form is closed before the error is shown.
+                if (result.FileByteStream != null) result.FileByteStream.Dispose();
+                ((ICommunicationObject)proxy).Abort();
+                SplashScreenManager.CloseForm(false);
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Search OBL");
             }
-
-            DataRow SCNRow;
-            // Fields are read only when the reply contains "Table1", and only its first row is
-            // used. An empty "Table1" makes Rows[0] throw.
-            if (RemoteDataset.Tables.Contains("Table1"))
-            {
-                SCNRow = RemoteDataset.Tables["Table1"].Rows [0];
-                JourneyNo = SCNRow ["Journey_No"].ToString ().Trim ();
-                MFT_No = SCNRow ["uC_MFTNo"].ToString ().Trim ();
-                string rTime = SCNRow ["uC_RegisteredDate"].ToString ().Trim ();
-                // Convert.ToDateTime parses with the current culture and throws on text it cannot
-                // read. The registration date is then reshown as dd/MM/yyyy, so 5 March 2024
-                // becomes "05/03/2024".
-                DateTime dtTime = Convert.ToDateTime (rTime);
-
-                uC_Date = dtTime.ToString ("dd/MM/yyyy");
-                uC_Time = SCNRow ["uC_RegisteredTime"].ToString ().Trim ();
-                uC_UniqueNo = SCNRow ["uC_Unique_BLNo"].ToString ().Trim ();
-
-                SMK_RegNo = SCNRow ["SMK_RegNo"].ToString ().Trim ();
-                rTime = SCNRow ["SMK_RegDate"].ToString ().Trim ();
-                dtTime = Convert.ToDateTime (rTime);
-                SMK_Date = dtTime.ToString ("dd/MM/yyyy");
-                SMK_Time = SCNRow ["SMK_RegTime"].ToString ().Trim ();
-
-                PackNo = SCNRow ["MFT_PackNo"].ToString ().Trim ();
-                PackType = SCNRow ["MFT_PackType"].ToString ().Trim ();
-
-                GrsWT_Value = SCNRow ["Grs_WT"].ToString ().Trim ();
-                GrsWT_Unit = SCNRow ["GrsWT_Unit"].ToString ().Trim ();
-
-                Vol_Value = SCNRow ["Volumn"].ToString ().Trim ();
-                Vol_Unit = SCNRow ["Vol_Unit"].ToString ().Trim ();
-
-                TrptMode = SCNRow ["Decl_Type"].ToString ().Trim ();
-                JourneyMode_Desc = SCNRow ["DeclType_Desc"].ToString ().Trim ();
-                Editor_Show.DataValue(TxtSeekResult, "Record OK", Editable.ReadOnly);
-                Display_Record();
-                // Saving becomes possible only after a record has been parsed. SearchOBL_Load
-                // starts the panel disabled.
-                panelControl_Save.Enabled = true;
-            }
-            SplashScreenManager.CloseForm(false);
 
         }
 
