@@ -59,7 +59,6 @@ namespace SolvoRio.Online_Service.SearchOBL
             if (!lTrue) return;
 
             InitializeComponent();
-            lTrue = true;
         }
 
         /// <summary>
@@ -72,15 +71,13 @@ namespace SolvoRio.Online_Service.SearchOBL
             xTrue = ServerAccess.Trx_DBLayer(ref Trx_DBAccess);
             if (!xTrue)
             {
-                xTrue = false;
-                return xTrue;
+                return false;
             }
 
             xTrue = ServerAccess.Table_Center(ref Table_DBAccess);
             if (!xTrue)
             {
-                xTrue = false;
-                return xTrue;
+                return false;
             }
             return xTrue;
         }
@@ -159,11 +156,6 @@ namespace SolvoRio.Online_Service.SearchOBL
                 }
 
                 Stream responseStream = result.FileByteStream;
-
-                long bytesWritten = request.byteStart;
-
-                FileInfo fileInfo = new FileInfo(targetFilePath);
-                if (fileInfo.Exists)  bytesWritten = fileInfo.Length;
 
                 using (FileStream writeStream = new FileStream(targetFilePath, FileMode.OpenOrCreate, FileAccess.Write))
                 {
@@ -281,10 +273,9 @@ namespace SolvoRio.Online_Service.SearchOBL
 
         private void Display_Record()
         {
-            string TrptMode_Desc = "";
             // The shipment mode is shown as "code - description". Update_FieldName later reads
             // this editor back through Lookup_Code and Lookup_Desc.
-            TrptMode_Desc = TrptMode + " - " + JourneyMode_Desc;
+            string TrptMode_Desc = TrptMode + " - " + JourneyMode_Desc;
 
             Editor_Show.DataValue(TxtJourneyNo, JourneyNo, Editable.ReadOnly);
             Editor_Show.DataValue(TxtShipmentMode, TrptMode_Desc, Editable.ReadOnly);
@@ -370,10 +361,7 @@ namespace SolvoRio.Online_Service.SearchOBL
         private void btnSave_Click(object sender, EventArgs e)
         {
             Update_FieldName();
-            SolvoRio.Library_Resources.Appl_TableKey KeyRecord;
-            KeyRecord = new Library_Resources.Appl_TableKey();
-
-            KeyRecord = MyLiveOcean_Class.Get_TableKey(MyLiveOcean_Info);
+            SolvoRio.Library_Resources.Appl_TableKey KeyRecord = MyLiveOcean_Class.Get_TableKey(MyLiveOcean_Info);
             string EntryMode;
             if (MyLiveOcean_Class.Check_RecordExist(KeyRecord, ref Trx_DBLayer))
                 EntryMode = "EDIT";
