@@ -165,12 +165,12 @@ namespace SolvoRio.Online_Service.SearchOBL
                     byte[] downBuffer = new byte[byteSize];
                     while (true)
                     {
-                        int bytesSize = responseStream.Read(downBuffer, 0, byteSize);
-                        if (bytesSize == 0)
+                        int bytesRead = responseStream.Read(downBuffer, 0, byteSize);
+                        if (bytesRead == 0)
                         {
                             break;
                         }
-                        writeStream.Write(downBuffer, 0, bytesSize);
+                        writeStream.Write(downBuffer, 0, bytesRead);
                     }
                     writeStream.Close ();
                 }
@@ -201,20 +201,20 @@ namespace SolvoRio.Online_Service.SearchOBL
                     SCNRow = RemoteDataset.Tables["Table1"].Rows [0];
                     JourneyNo = SCNRow ["Journey_No"].ToString ().Trim ();
                     MFT_No = SCNRow ["uC_MFTNo"].ToString ().Trim ();
-                    string rTime = SCNRow ["uC_RegisteredDate"].ToString ().Trim ();
+                    string rDate = SCNRow ["uC_RegisteredDate"].ToString ().Trim ();
                     // Convert.ToDateTime parses with the current culture and throws on text it cannot
                     // read. The registration date is then reshown as dd/MM/yyyy, so 5 March 2024
                     // becomes "05/03/2024".
-                    DateTime dtTime = Convert.ToDateTime (rTime);
+                    DateTime dtDate = Convert.ToDateTime (rDate);
 
-                    uC_Date = dtTime.ToString ("dd/MM/yyyy");
+                    uC_Date = dtDate.ToString ("dd/MM/yyyy");
                     uC_Time = SCNRow ["uC_RegisteredTime"].ToString ().Trim ();
                     uC_UniqueNo = SCNRow ["uC_Unique_BLNo"].ToString ().Trim ();
 
                     SMK_RegNo = SCNRow ["SMK_RegNo"].ToString ().Trim ();
-                    rTime = SCNRow ["SMK_RegDate"].ToString ().Trim ();
-                    dtTime = Convert.ToDateTime (rTime);
-                    SMK_Date = dtTime.ToString ("dd/MM/yyyy");
+                    rDate = SCNRow ["SMK_RegDate"].ToString ().Trim ();
+                    dtDate = Convert.ToDateTime (rDate);
+                    SMK_Date = dtDate.ToString ("dd/MM/yyyy");
                     SMK_Time = SCNRow ["SMK_RegTime"].ToString ().Trim ();
 
                     PackNo = SCNRow ["MFT_PackNo"].ToString ().Trim ();
