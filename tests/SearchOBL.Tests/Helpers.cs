@@ -72,6 +72,7 @@ namespace SolvoRio.Tests
     {
         public static SearchOBL Open()
         {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             bool lTrue = false;
             SearchOBL form = new SearchOBL(ref lTrue);
             Assert.True(lTrue);
